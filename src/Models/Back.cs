@@ -11,8 +11,8 @@ namespace Cosmetology.Web.Models
 	[Serializable()]
 	[System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(UserProfile_Validation))]
-	[System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="ViewUserProfile")]
-	public class ViewUserProfile : global::System.Data.Objects.DataClasses.EntityObject
+	[System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="ViewUserProfile")]
+	public class ViewUserProfile : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 			private global::System.Int32 _Id;
 	        private global::System.Nullable<global::System.Int32> _User;
@@ -61,7 +61,7 @@ namespace Cosmetology.Web.Models
 	        viewUserProfile.District = district;
 	        return viewUserProfile;
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 	    public global::System.Int32 Id
 	    {
@@ -74,12 +74,12 @@ namespace Cosmetology.Web.Models
 	            if (this._Id != value)
 	            {
 	                this.ReportPropertyChanging("Id");
-	                this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+	                this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 	                this.ReportPropertyChanged("Id");
 	            }
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Nullable<global::System.Int32> User
 	    {
@@ -90,11 +90,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("User");
-	            this._User = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+	            this._User = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 	            this.ReportPropertyChanged("User");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 	    public global::System.String Name
 	    {
@@ -105,11 +105,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("Name");
-	            this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+	            this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 	            this.ReportPropertyChanged("Name");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.String Phone
 	    {
@@ -120,11 +120,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("Phone");
-	            this._Phone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+	            this._Phone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 	            this.ReportPropertyChanged("Phone");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.String Mobile
 	    {
@@ -135,11 +135,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("Mobile");
-	            this._Mobile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+	            this._Mobile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 	            this.ReportPropertyChanged("Mobile");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.String Fax
 	    {
@@ -150,11 +150,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("Fax");
-	            this._Fax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+	            this._Fax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 	            this.ReportPropertyChanged("Fax");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.String Mail
 	    {
@@ -165,11 +165,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("Mail");
-	            this._Mail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+	            this._Mail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 	            this.ReportPropertyChanged("Mail");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.String WebSite
 	    {
@@ -180,11 +180,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("WebSite");
-	            this._WebSite = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+	            this._WebSite = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 	            this.ReportPropertyChanged("WebSite");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.String Address
 	    {
@@ -195,11 +195,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("Address");
-	            this._Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+	            this._Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 	            this.ReportPropertyChanged("Address");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.String Lat
 	    {
@@ -210,11 +210,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("Lat");
-	            this._Lat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+	            this._Lat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 	            this.ReportPropertyChanged("Lat");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.String Lng
 	    {
@@ -225,11 +225,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("Lng");
-	            this._Lng = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+	            this._Lng = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 	            this.ReportPropertyChanged("Lng");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String Presentation
 	    {
@@ -240,11 +240,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("Presentation");
-	            this._Presentation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+	            this._Presentation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 	            this.ReportPropertyChanged("Presentation");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.Nullable<global::System.Int32> CreatedBy
 	    {
@@ -255,11 +255,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("CreatedBy");
-	            this._CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+	            this._CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 	            this.ReportPropertyChanged("CreatedBy");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.Nullable<global::System.DateTime> CreatedOn
 	    {
@@ -270,11 +270,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("CreatedOn");
-	            this._CreatedOn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+	            this._CreatedOn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 	            this.ReportPropertyChanged("CreatedOn");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.Nullable<global::System.Int32> UpdatedBy
 	    {
@@ -285,11 +285,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("UpdatedBy");
-	            this._UpdatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+	            this._UpdatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 	            this.ReportPropertyChanged("UpdatedBy");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.Nullable<global::System.DateTime> UpdatedOy
 	    {
@@ -300,11 +300,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("UpdatedOy");
-	            this._UpdatedOy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+	            this._UpdatedOy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 	            this.ReportPropertyChanged("UpdatedOy");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Nullable<global::System.Int32> ServiceType
 	    {
@@ -315,11 +315,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("ServiceType");
-	            this._ServiceType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+	            this._ServiceType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 	            this.ReportPropertyChanged("ServiceType");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.String Url
 	    {
@@ -330,11 +330,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("Url");
-	            this._Url = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+	            this._Url = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 	            this.ReportPropertyChanged("Url");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Int32 County
 	    {
@@ -345,11 +345,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("County");
-	            this._County = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+	            this._County = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 	            this.ReportPropertyChanged("County");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.String PostalCode
 	    {
@@ -360,11 +360,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("PostalCode");
-	            this._PostalCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+	            this._PostalCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 	            this.ReportPropertyChanged("PostalCode");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.String CountyName
 	    {
@@ -375,11 +375,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("CountyName");
-	            this._CountyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+	            this._CountyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 	            this.ReportPropertyChanged("CountyName");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.Int32 District
 	    {
@@ -390,11 +390,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("District");
-	            this._District = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+	            this._District = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 	            this.ReportPropertyChanged("District");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 				public global::System.String DistrictName
 	    {
@@ -405,15 +405,15 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("DistrictName");
-	            this._DistrictName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+	            this._DistrictName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 	            this.ReportPropertyChanged("DistrictName");
 	        }
 	    }
 	}
     [Serializable()]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="ViewUserService")]
-	public class ViewUserService : global::System.Data.Objects.DataClasses.EntityObject
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="ViewUserService")]
+	public class ViewUserService : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 			private global::System.Int32 _Id;
 	        private global::System.Nullable<global::System.Int32> _User;
@@ -446,7 +446,7 @@ namespace Cosmetology.Web.Models
 	        viewUserService.ServiceTypeName = serviceTypeName;
 	        return viewUserService;
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Int32 Id
 	    {
@@ -459,12 +459,12 @@ namespace Cosmetology.Web.Models
 	            if (this._Id != value)
 	            {
 	                this.ReportPropertyChanging("Id");
-	                this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+	                this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 	                this.ReportPropertyChanged("Id");
 	            }
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.Nullable<global::System.Int32> User
 	    {
@@ -475,11 +475,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("User");
-	            this._User = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+	            this._User = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 	            this.ReportPropertyChanged("User");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Int32 Service
 	    {
@@ -492,12 +492,12 @@ namespace Cosmetology.Web.Models
 	            if (this._Service != value)
 	            {
 	                this.ReportPropertyChanging("Service");
-	                this._Service = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+	                this._Service = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 	                this.ReportPropertyChanged("Service");
 	            }
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 						public global::System.Nullable<global::System.Decimal> Price
 	    {
@@ -508,11 +508,11 @@ namespace Cosmetology.Web.Models
 	        set
 	        {
 	            this.ReportPropertyChanging("Price");
-	            this._Price = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+	            this._Price = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 	            this.ReportPropertyChanged("Price");
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String ServiceName
 	    {
@@ -525,12 +525,12 @@ namespace Cosmetology.Web.Models
 	            if (this._ServiceName != value)
 	            {
 	                this.ReportPropertyChanging("ServiceName");
-	                this._ServiceName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+	                this._ServiceName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 	                this.ReportPropertyChanged("ServiceName");
 	            }
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Int32 ServiceType
 	    {
@@ -543,12 +543,12 @@ namespace Cosmetology.Web.Models
 	            if (this._ServiceType != value)
 	            {
 	                this.ReportPropertyChanging("ServiceType");
-	                this._ServiceType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+	                this._ServiceType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 	                this.ReportPropertyChanged("ServiceType");
 	            }
 	        }
 	    }
-	    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+	    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 	    [global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String ServiceTypeName
 	    {
@@ -561,7 +561,7 @@ namespace Cosmetology.Web.Models
 	            if (this._ServiceTypeName != value)
 	            {
 	                this.ReportPropertyChanging("ServiceTypeName");
-	                this._ServiceTypeName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+	                this._ServiceTypeName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 	                this.ReportPropertyChanged("ServiceTypeName");
 	            }
 	        }

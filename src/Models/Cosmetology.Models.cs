@@ -7,10 +7,10 @@ namespace Cosmetology.Web.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="CookieUserProfile")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="CookieUserProfile")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class CookieUserProfile : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class CookieUserProfile : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 工厂方法
     
@@ -34,7 +34,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid Id
         {
@@ -55,7 +55,7 @@ namespace Cosmetology.Web.Models
                     // assignment, and ReportPropertyChanged must come after it.
                     this.IdChanging(value);
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                     this.IdChanged();
                 }
@@ -68,7 +68,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> UserProfile
         {
@@ -83,7 +83,7 @@ namespace Cosmetology.Web.Models
                 // non-key scalar setter in this model.
                 this.UserProfileChanging(value);
                 this.ReportPropertyChanging("UserProfile");
-                this._UserProfile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UserProfile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserProfile");
                 this.UserProfileChanged();
             }
@@ -95,7 +95,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> CreatedOn
         {
@@ -107,7 +107,7 @@ namespace Cosmetology.Web.Models
             {
                 this.CreatedOnChanging(value);
                 this.ReportPropertyChanging("CreatedOn");
-                this._CreatedOn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreatedOn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreatedOn");
                 this.CreatedOnChanged();
             }
@@ -119,7 +119,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CreatedBy
         {
@@ -133,7 +133,7 @@ namespace Cosmetology.Web.Models
                 this.ReportPropertyChanging("CreatedBy");
                 // The second argument says null is allowed, which matches IsNullable=true on the
                 // attribute. If one is changed, the other must be changed with it.
-                this._CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CreatedBy");
                 this.CreatedByChanged();
             }
@@ -153,10 +153,10 @@ namespace Cosmetology.Web.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="County")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="County")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class County : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class County : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 工厂方法
     
@@ -184,7 +184,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -198,7 +198,7 @@ namespace Cosmetology.Web.Models
                 {
                     this.IdChanging(value);
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                     this.IdChanged();
                 }
@@ -211,7 +211,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 District
         {
@@ -225,7 +225,7 @@ namespace Cosmetology.Web.Models
                 this.ReportPropertyChanging("District");
                 // District holds the raw value of the key column, while District1 gives the
                 // related District entity through the FK__County__District__6BE40491 association.
-                this._District = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._District = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("District");
                 this.DistrictChanged();
             }
@@ -237,7 +237,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -251,7 +251,7 @@ namespace Cosmetology.Web.Models
                 this.ReportPropertyChanging("Name");
                 // A false second argument rejects null: SetValidValue throws a ConstraintException
                 // instead of storing it. This matches IsNullable=false on the attribute.
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
                 this.NameChanged();
             }
@@ -268,7 +268,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK__County__District__6BE40491", "District")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK__County__District__6BE40491", "District")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -278,11 +278,11 @@ namespace Cosmetology.Web.Models
             {
                 // Value loads nothing on its own. If the related District has not been loaded or
                 // attached, this returns null even when the District column holds a value.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.District>("Cosmetology.FK__County__District__6BE40491", "District").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.District>("Cosmetology.FK__County__District__6BE40491", "District").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.District>("Cosmetology.FK__County__District__6BE40491", "District").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.District>("Cosmetology.FK__County__District__6BE40491", "District").Value = value;
             }
         }
         /// <summary>
@@ -290,14 +290,14 @@ namespace Cosmetology.Web.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Cosmetology.Web.Models.District> District1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Cosmetology.Web.Models.District> District1Reference
         {
             get
             {
                 // Each call asks the RelationshipManager for the reference using the association
                 // name and role. Both strings must match the model metadata exactly, or the lookup
                 // fails at run time.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.District>("Cosmetology.FK__County__District__6BE40491", "District");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.District>("Cosmetology.FK__County__District__6BE40491", "District");
             }
             set
             {
@@ -306,7 +306,7 @@ namespace Cosmetology.Web.Models
                 // example after deserialization, and not for reassigning the related entity.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Cosmetology.Web.Models.District>("Cosmetology.FK__County__District__6BE40491", "District", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Cosmetology.Web.Models.District>("Cosmetology.FK__County__District__6BE40491", "District", value);
                 }
             }
         }
@@ -322,10 +322,10 @@ namespace Cosmetology.Web.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="District")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="District")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class District : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class District : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 工厂方法
     
@@ -348,7 +348,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -362,7 +362,7 @@ namespace Cosmetology.Web.Models
                 {
                     this.IdChanging(value);
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                     this.IdChanged();
                 }
@@ -375,7 +375,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -389,7 +389,7 @@ namespace Cosmetology.Web.Models
                 this.ReportPropertyChanging("Name");
                 // Unlike County.Name, this Name accepts null, because true is passed and the
                 // attribute says IsNullable=true.
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Name");
                 this.NameChanged();
             }
@@ -406,18 +406,18 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK__County__District__6BE40491", "County")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK__County__District__6BE40491", "County")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Cosmetology.Web.Models.County> County
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Cosmetology.Web.Models.County> County
         {
             get
             {
                 // This is the collection side of the same FK__County__District__6BE40491
                 // association that County.District1 uses. Adding a County here and setting its
                 // District1 both change the same relationship.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Cosmetology.Web.Models.County>("Cosmetology.FK__County__District__6BE40491", "County");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Cosmetology.Web.Models.County>("Cosmetology.FK__County__District__6BE40491", "County");
             }
             set
             {
@@ -425,7 +425,7 @@ namespace Cosmetology.Web.Models
                 // through this setter.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Cosmetology.Web.Models.County>("Cosmetology.FK__County__District__6BE40491", "County", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Cosmetology.Web.Models.County>("Cosmetology.FK__County__District__6BE40491", "County", value);
                 }
             }
         }
@@ -441,10 +441,10 @@ namespace Cosmetology.Web.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="Photo")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="Photo")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Photo : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Photo : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 工厂方法
     
@@ -472,7 +472,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -486,7 +486,7 @@ namespace Cosmetology.Web.Models
                 {
                     this.IdChanging(value);
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                     this.IdChanged();
                 }
@@ -499,7 +499,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid File
         {
@@ -513,7 +513,7 @@ namespace Cosmetology.Web.Models
                 this.ReportPropertyChanging("File");
                 // File is a non-nullable Guid. An unset Photo therefore carries the default Guid,
                 // not null.
-                this._File = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._File = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("File");
                 this.FileChanged();
             }
@@ -525,7 +525,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -537,7 +537,7 @@ namespace Cosmetology.Web.Models
             {
                 this.NameChanging(value);
                 this.ReportPropertyChanging("Name");
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Name");
                 this.NameChanged();
             }
@@ -549,7 +549,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 User
         {
@@ -563,7 +563,7 @@ namespace Cosmetology.Web.Models
                 this.ReportPropertyChanging("User");
                 // User holds the raw value of the column, while User1 gives the related User
                 // entity through the FK__Photo__User__14E61A24 association.
-                this._User = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._User = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("User");
                 this.UserChanged();
             }
@@ -575,7 +575,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Size
         {
@@ -588,7 +588,7 @@ namespace Cosmetology.Web.Models
                 this.SizeChanging(value);
                 this.ReportPropertyChanging("Size");
                 // Size may be null, so readers must handle a Photo that has no Size stored.
-                this._Size = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Size = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Size");
                 this.SizeChanged();
             }
@@ -600,7 +600,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> Big
         {
@@ -614,7 +614,7 @@ namespace Cosmetology.Web.Models
                 this.ReportPropertyChanging("Big");
                 // Big is a nullable Guid, unlike File. A Photo may therefore have no Big value
                 // while File always holds one.
-                this._Big = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Big = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Big");
                 this.BigChanged();
             }
@@ -631,7 +631,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK__Photo__User__14E61A24", "User")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK__Photo__User__14E61A24", "User")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -641,11 +641,11 @@ namespace Cosmetology.Web.Models
             {
                 // This returns null when the related User has not been loaded, even if the User
                 // column is set.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.User>("Cosmetology.FK__Photo__User__14E61A24", "User").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.User>("Cosmetology.FK__Photo__User__14E61A24", "User").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.User>("Cosmetology.FK__Photo__User__14E61A24", "User").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.User>("Cosmetology.FK__Photo__User__14E61A24", "User").Value = value;
             }
         }
         /// <summary>
@@ -653,18 +653,18 @@ namespace Cosmetology.Web.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Cosmetology.Web.Models.User> User1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Cosmetology.Web.Models.User> User1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.User>("Cosmetology.FK__Photo__User__14E61A24", "User");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.User>("Cosmetology.FK__Photo__User__14E61A24", "User");
             }
             set
             {
                 // A null assignment is ignored and the reference stays as it was.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Cosmetology.Web.Models.User>("Cosmetology.FK__Photo__User__14E61A24", "User", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Cosmetology.Web.Models.User>("Cosmetology.FK__Photo__User__14E61A24", "User", value);
                 }
             }
         }
@@ -680,10 +680,10 @@ namespace Cosmetology.Web.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="Service")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="Service")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Service : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Service : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 工厂方法
     
@@ -714,7 +714,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -728,7 +728,7 @@ namespace Cosmetology.Web.Models
                 {
                     this.IdChanging(value);
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                     this.IdChanged();
                 }
@@ -741,7 +741,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -754,7 +754,7 @@ namespace Cosmetology.Web.Models
                 this.NameChanging(value);
                 this.ReportPropertyChanging("Name");
                 // A null Name throws here because the column is declared non-nullable.
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
                 this.NameChanged();
             }
@@ -766,7 +766,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ServiceType
         {
@@ -780,7 +780,7 @@ namespace Cosmetology.Web.Models
                 this.ReportPropertyChanging("ServiceType");
                 // ServiceType holds the raw column value, while ServiceType1 gives the related
                 // ServiceType entity through FK__Service__Service__1A14E395.
-                this._ServiceType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ServiceType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ServiceType");
                 this.ServiceTypeChanged();
             }
@@ -792,7 +792,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Service1
         {
@@ -807,7 +807,7 @@ namespace Cosmetology.Web.Models
                 // Service1 is a nullable Int32 column that is separate from the navigation members
                 // below. Service2 and Service11 use the FK_Service_Service association, not this
                 // scalar.
-                this._Service1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Service1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Service1");
                 this.Service1Changed();
             }
@@ -819,7 +819,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Order
         {
@@ -833,7 +833,7 @@ namespace Cosmetology.Web.Models
                 this.ReportPropertyChanging("Order");
                 // Order is nullable, so any sorting on it must decide where rows without an Order
                 // go.
-                this._Order = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Order = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Order");
                 this.OrderChanged();
             }
@@ -845,7 +845,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> CreatedBy
         {
@@ -859,7 +859,7 @@ namespace Cosmetology.Web.Models
                 this.ReportPropertyChanging("CreatedBy");
                 // In Service, CreatedBy is a nullable Int32, whereas in CookieUserProfile it is a
                 // string. Code shared between the two must not assume one type.
-                this._CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreatedBy");
                 this.CreatedByChanged();
             }
@@ -871,7 +871,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> CreatedOn
         {
@@ -883,7 +883,7 @@ namespace Cosmetology.Web.Models
             {
                 this.CreatedOnChanging(value);
                 this.ReportPropertyChanging("CreatedOn");
-                this._CreatedOn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreatedOn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreatedOn");
                 this.CreatedOnChanged();
             }
@@ -895,7 +895,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> UpdatedBy
         {
@@ -907,7 +907,7 @@ namespace Cosmetology.Web.Models
             {
                 this.UpdatedByChanging(value);
                 this.ReportPropertyChanging("UpdatedBy");
-                this._UpdatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UpdatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UpdatedBy");
                 this.UpdatedByChanged();
             }
@@ -919,7 +919,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> UpdatedOy
         {
@@ -931,7 +931,7 @@ namespace Cosmetology.Web.Models
             {
                 this.UpdatedOyChanging(value);
                 this.ReportPropertyChanging("UpdatedOy");
-                this._UpdatedOy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UpdatedOy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UpdatedOy");
                 this.UpdatedOyChanged();
             }
@@ -943,7 +943,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsDeleted
         {
@@ -957,7 +957,7 @@ namespace Cosmetology.Web.Models
                 this.ReportPropertyChanging("IsDeleted");
                 // IsDeleted is a flag that only marks the row. Setting it removes nothing from the
                 // database or from the context, so queries have to filter on it themselves.
-                this._IsDeleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsDeleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsDeleted");
                 this.IsDeletedChanged();
             }
@@ -969,7 +969,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> DeletedBy
         {
@@ -983,7 +983,7 @@ namespace Cosmetology.Web.Models
                 this.ReportPropertyChanging("DeletedBy");
                 // DeletedBy and DeletedOy are independent nullable columns. Nothing here sets them
                 // when IsDeleted changes, so callers must keep the three consistent.
-                this._DeletedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DeletedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DeletedBy");
                 this.DeletedByChanged();
             }
@@ -995,7 +995,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DeletedOy
         {
@@ -1007,7 +1007,7 @@ namespace Cosmetology.Web.Models
             {
                 this.DeletedOyChanging(value);
                 this.ReportPropertyChanging("DeletedOy");
-                this._DeletedOy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DeletedOy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DeletedOy");
                 this.DeletedOyChanged();
             }
@@ -1024,7 +1024,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK__Service__Service__1A14E395", "ServiceType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK__Service__Service__1A14E395", "ServiceType")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1033,11 +1033,11 @@ namespace Cosmetology.Web.Models
             get
             {
                 // This returns null when the related ServiceType has not been loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.ServiceType>("Cosmetology.FK__Service__Service__1A14E395", "ServiceType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.ServiceType>("Cosmetology.FK__Service__Service__1A14E395", "ServiceType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.ServiceType>("Cosmetology.FK__Service__Service__1A14E395", "ServiceType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.ServiceType>("Cosmetology.FK__Service__Service__1A14E395", "ServiceType").Value = value;
             }
         }
         /// <summary>
@@ -1045,17 +1045,17 @@ namespace Cosmetology.Web.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Cosmetology.Web.Models.ServiceType> ServiceType1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Cosmetology.Web.Models.ServiceType> ServiceType1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.ServiceType>("Cosmetology.FK__Service__Service__1A14E395", "ServiceType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.ServiceType>("Cosmetology.FK__Service__Service__1A14E395", "ServiceType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Cosmetology.Web.Models.ServiceType>("Cosmetology.FK__Service__Service__1A14E395", "ServiceType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Cosmetology.Web.Models.ServiceType>("Cosmetology.FK__Service__Service__1A14E395", "ServiceType", value);
                 }
             }
         }
@@ -1064,22 +1064,22 @@ namespace Cosmetology.Web.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK__UserServi__Servi__32E0915F", "UserService")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK__UserServi__Servi__32E0915F", "UserService")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Cosmetology.Web.Models.UserService> UserService
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Cosmetology.Web.Models.UserService> UserService
         {
             get
             {
                 // This collection holds UserService rows related through
                 // FK__UserServi__Servi__32E0915F. Until it is loaded, it reads as empty rather
                 // than null.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Cosmetology.Web.Models.UserService>("Cosmetology.FK__UserServi__Servi__32E0915F", "UserService");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Cosmetology.Web.Models.UserService>("Cosmetology.FK__UserServi__Servi__32E0915F", "UserService");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Cosmetology.Web.Models.UserService>("Cosmetology.FK__UserServi__Servi__32E0915F", "UserService", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Cosmetology.Web.Models.UserService>("Cosmetology.FK__UserServi__Servi__32E0915F", "UserService", value);
                 }
             }
         }
@@ -1089,21 +1089,21 @@ namespace Cosmetology.Web.Models
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK_Service_Service", "Service1")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Cosmetology.Web.Models.Service> Service11
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK_Service_Service", "Service1")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Cosmetology.Web.Models.Service> Service11
         {
             get
             {
                 // Service11 is the many end of the self-referencing FK_Service_Service
                 // association, with role "Service1". Service2 is the single end, with role
                 // "Service", of the same association on the other row.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Cosmetology.Web.Models.Service>("Cosmetology.FK_Service_Service", "Service1");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Cosmetology.Web.Models.Service>("Cosmetology.FK_Service_Service", "Service1");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Cosmetology.Web.Models.Service>("Cosmetology.FK_Service_Service", "Service1", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Cosmetology.Web.Models.Service>("Cosmetology.FK_Service_Service", "Service1", value);
                 }
             }
         }
@@ -1111,7 +1111,7 @@ namespace Cosmetology.Web.Models
         /// 没有可用于此属性的元数据文档。
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK_Service_Service", "Service")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK_Service_Service", "Service")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::Cosmetology.Web.Models.Service Service2
@@ -1120,11 +1120,11 @@ namespace Cosmetology.Web.Models
             {
                 // Service2 is the single-valued end of FK_Service_Service. It is null when there
                 // is no related row or when the related row has not been loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.Service>("Cosmetology.FK_Service_Service", "Service").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.Service>("Cosmetology.FK_Service_Service", "Service").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.Service>("Cosmetology.FK_Service_Service", "Service").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.Service>("Cosmetology.FK_Service_Service", "Service").Value = value;
             }
         }
         /// <summary>
@@ -1132,11 +1132,11 @@ namespace Cosmetology.Web.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Cosmetology.Web.Models.Service> Service2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Cosmetology.Web.Models.Service> Service2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.Service>("Cosmetology.FK_Service_Service", "Service");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Cosmetology.Web.Models.Service>("Cosmetology.FK_Service_Service", "Service");
             }
             set
             {
@@ -1144,7 +1144,7 @@ namespace Cosmetology.Web.Models
                 // it, set Service2 to null instead.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Cosmetology.Web.Models.Service>("Cosmetology.FK_Service_Service", "Service", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Cosmetology.Web.Models.Service>("Cosmetology.FK_Service_Service", "Service", value);
                 }
             }
         }
@@ -1160,10 +1160,10 @@ namespace Cosmetology.Web.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="ServiceType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="ServiceType")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class ServiceType : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ServiceType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 工厂方法
     
@@ -1190,7 +1190,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -1204,7 +1204,7 @@ namespace Cosmetology.Web.Models
                 {
                     this.IdChanging(value);
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                     this.IdChanged();
                 }
@@ -1217,7 +1217,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -1229,7 +1229,7 @@ namespace Cosmetology.Web.Models
             {
                 this.NameChanging(value);
                 this.ReportPropertyChanging("Name");
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
                 this.NameChanged();
             }
@@ -1241,7 +1241,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Order
         {
@@ -1253,7 +1253,7 @@ namespace Cosmetology.Web.Models
             {
                 this.OrderChanging(value);
                 this.ReportPropertyChanging("Order");
-                this._Order = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Order = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Order");
                 this.OrderChanged();
             }
@@ -1265,7 +1265,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> CreatedBy
         {
@@ -1277,7 +1277,7 @@ namespace Cosmetology.Web.Models
             {
                 this.CreatedByChanging(value);
                 this.ReportPropertyChanging("CreatedBy");
-                this._CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreatedBy");
                 this.CreatedByChanged();
             }
@@ -1289,7 +1289,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> CreatedOn
         {
@@ -1301,7 +1301,7 @@ namespace Cosmetology.Web.Models
             {
                 this.CreatedOnChanging(value);
                 this.ReportPropertyChanging("CreatedOn");
-                this._CreatedOn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreatedOn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreatedOn");
                 this.CreatedOnChanged();
             }
@@ -1313,7 +1313,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> UpdatedBy
         {
@@ -1325,7 +1325,7 @@ namespace Cosmetology.Web.Models
             {
                 this.UpdatedByChanging(value);
                 this.ReportPropertyChanging("UpdatedBy");
-                this._UpdatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UpdatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UpdatedBy");
                 this.UpdatedByChanged();
             }
@@ -1337,7 +1337,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> UpdatedOy
         {
@@ -1349,7 +1349,7 @@ namespace Cosmetology.Web.Models
             {
                 this.UpdatedOyChanging(value);
                 this.ReportPropertyChanging("UpdatedOy");
-                this._UpdatedOy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UpdatedOy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UpdatedOy");
                 this.UpdatedOyChanged();
             }
@@ -1361,7 +1361,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsDeleted
         {
@@ -1375,7 +1375,7 @@ namespace Cosmetology.Web.Models
                 this.ReportPropertyChanging("IsDeleted");
                 // IsDeleted only flags the row. The Service rows in the collection below are not
                 // changed when it is set.
-                this._IsDeleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsDeleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsDeleted");
                 this.IsDeletedChanged();
             }
@@ -1387,7 +1387,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> DeletedBy
         {
@@ -1399,7 +1399,7 @@ namespace Cosmetology.Web.Models
             {
                 this.DeletedByChanging(value);
                 this.ReportPropertyChanging("DeletedBy");
-                this._DeletedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DeletedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DeletedBy");
                 this.DeletedByChanged();
             }
@@ -1411,7 +1411,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DeletedOy
         {
@@ -1423,7 +1423,7 @@ namespace Cosmetology.Web.Models
             {
                 this.DeletedOyChanging(value);
                 this.ReportPropertyChanging("DeletedOy");
-                this._DeletedOy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DeletedOy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DeletedOy");
                 this.DeletedOyChanged();
             }
@@ -1440,18 +1440,18 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// 没有可用于此属性的元数据文档。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK__Service__Service__1A14E395", "Service")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Cosmetology", "FK__Service__Service__1A14E395", "Service")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Cosmetology.Web.Models.Service> Service
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Cosmetology.Web.Models.Service> Service
         {
             get
             {
                 // This is the collection side of FK__Service__Service__1A14E395, paired with
                 // Service.ServiceType1. It includes Service rows whose IsDeleted is true, unless
                 // callers filter them out.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Cosmetology.Web.Models.Service>("Cosmetology.FK__Service__Service__1A14E395", "Service");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Cosmetology.Web.Models.Service>("Cosmetology.FK__Service__Service__1A14E395", "Service");
             }
             set
             {
@@ -1459,7 +1459,7 @@ namespace Cosmetology.Web.Models
                 // setter.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Cosmetology.Web.Models.Service>("Cosmetology.FK__Service__Service__1A14E395", "Service", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Cosmetology.Web.Models.Service>("Cosmetology.FK__Service__Service__1A14E395", "Service", value);
                 }
             }
         }

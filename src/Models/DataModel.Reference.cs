@@ -6,9 +6,9 @@ namespace Cosmetology.Web.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="ViewUser")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Cosmetology", Name="ViewUser")]
     [global::System.Serializable()]
-    public partial class ViewUser : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ViewUser : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -34,7 +34,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> UserProfile
         {
@@ -56,7 +56,7 @@ namespace Cosmetology.Web.Models
                 ReportPropertyChanging("UserProfile");
                 // For a value type, SetValidValue passes the value through, so null is accepted
                 // here as the column allows.
-                _UserProfile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserProfile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserProfile");
                 OnUserProfileChanged();
             }
@@ -72,7 +72,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UserName
         {
@@ -92,7 +92,7 @@ namespace Cosmetology.Web.Models
                     ReportPropertyChanging("UserName");
                     // Passing false means null is rejected. SetValidValue throws a constraint
                     // exception instead of storing it, so UserName must always hold a value.
-                    _UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _UserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("UserName");
                     OnUserNameChanged();
                 }
@@ -105,7 +105,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastActivityDate
         {
@@ -125,7 +125,7 @@ namespace Cosmetology.Web.Models
                     ReportPropertyChanging("LastActivityDate");
                     // DateTime is a value type, so there is no null check. A default DateTime
                     // passes through unchanged.
-                    _LastActivityDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _LastActivityDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("LastActivityDate");
                     OnLastActivityDateChanged();
                 }
@@ -138,7 +138,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -153,7 +153,7 @@ namespace Cosmetology.Web.Models
                 ReportPropertyChanging("Name");
                 // Passing true allows null. An empty string is stored as given, not turned into
                 // null.
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -165,7 +165,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Phone
         {
@@ -179,7 +179,7 @@ namespace Cosmetology.Web.Models
                 ReportPropertyChanging("Phone");
                 // Phone, Mobile and Fax are held as free text, so no number format is enforced
                 // here.
-                _Phone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Phone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Phone");
                 OnPhoneChanged();
             }
@@ -191,7 +191,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Mobile
         {
@@ -203,7 +203,7 @@ namespace Cosmetology.Web.Models
             {
                 OnMobileChanging(value);
                 ReportPropertyChanging("Mobile");
-                _Mobile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Mobile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Mobile");
                 OnMobileChanged();
             }
@@ -215,7 +215,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Fax
         {
@@ -227,7 +227,7 @@ namespace Cosmetology.Web.Models
             {
                 OnFaxChanging(value);
                 ReportPropertyChanging("Fax");
-                _Fax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Fax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Fax");
                 OnFaxChanged();
             }
@@ -239,7 +239,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Mail
         {
@@ -252,7 +252,7 @@ namespace Cosmetology.Web.Models
                 OnMailChanging(value);
                 ReportPropertyChanging("Mail");
                 // No format check is made on Mail here. Any string or null is kept.
-                _Mail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Mail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Mail");
                 OnMailChanged();
             }
@@ -264,7 +264,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String WebSite
         {
@@ -277,7 +277,7 @@ namespace Cosmetology.Web.Models
                 OnWebSiteChanging(value);
                 ReportPropertyChanging("WebSite");
                 // WebSite is stored as given, and nothing here adds or checks a scheme.
-                _WebSite = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _WebSite = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("WebSite");
                 OnWebSiteChanged();
             }
@@ -289,7 +289,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Address
         {
@@ -301,7 +301,7 @@ namespace Cosmetology.Web.Models
             {
                 OnAddressChanging(value);
                 ReportPropertyChanging("Address");
-                _Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Address");
                 OnAddressChanged();
             }
@@ -313,7 +313,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Lat
         {
@@ -328,7 +328,7 @@ namespace Cosmetology.Web.Models
                 OnLatChanging(value);
                 ReportPropertyChanging("Lat");
                 // Any text is accepted, including values that do not parse as coordinates.
-                _Lat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Lat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Lat");
                 OnLatChanged();
             }
@@ -340,7 +340,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Lng
         {
@@ -352,7 +352,7 @@ namespace Cosmetology.Web.Models
             {
                 OnLngChanging(value);
                 ReportPropertyChanging("Lng");
-                _Lng = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Lng = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Lng");
                 OnLngChanged();
             }
@@ -364,7 +364,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Presentation
         {
@@ -377,7 +377,7 @@ namespace Cosmetology.Web.Models
             {
                 OnPresentationChanging(value);
                 ReportPropertyChanging("Presentation");
-                _Presentation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Presentation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Presentation");
                 OnPresentationChanged();
             }
@@ -389,7 +389,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> CreatedBy
         {
@@ -403,7 +403,7 @@ namespace Cosmetology.Web.Models
             {
                 OnCreatedByChanging(value);
                 ReportPropertyChanging("CreatedBy");
-                _CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CreatedBy");
                 OnCreatedByChanged();
             }
@@ -415,7 +415,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> CreatedOn
         {
@@ -428,7 +428,7 @@ namespace Cosmetology.Web.Models
             {
                 OnCreatedOnChanging(value);
                 ReportPropertyChanging("CreatedOn");
-                _CreatedOn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreatedOn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CreatedOn");
                 OnCreatedOnChanged();
             }
@@ -440,7 +440,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> UpdatedBy
         {
@@ -452,7 +452,7 @@ namespace Cosmetology.Web.Models
             {
                 OnUpdatedByChanging(value);
                 ReportPropertyChanging("UpdatedBy");
-                _UpdatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UpdatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UpdatedBy");
                 OnUpdatedByChanged();
             }
@@ -464,7 +464,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> UpdatedOy
         {
@@ -478,7 +478,7 @@ namespace Cosmetology.Web.Models
             {
                 OnUpdatedOyChanging(value);
                 ReportPropertyChanging("UpdatedOy");
-                _UpdatedOy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UpdatedOy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UpdatedOy");
                 OnUpdatedOyChanged();
             }
@@ -490,7 +490,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsDeleted
         {
@@ -504,7 +504,7 @@ namespace Cosmetology.Web.Models
             {
                 OnIsDeletedChanging(value);
                 ReportPropertyChanging("IsDeleted");
-                _IsDeleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsDeleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsDeleted");
                 OnIsDeletedChanged();
             }
@@ -516,7 +516,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> DeletedBy
         {
@@ -528,7 +528,7 @@ namespace Cosmetology.Web.Models
             {
                 OnDeletedByChanging(value);
                 ReportPropertyChanging("DeletedBy");
-                _DeletedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DeletedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DeletedBy");
                 OnDeletedByChanged();
             }
@@ -540,7 +540,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DeletedOy
         {
@@ -554,7 +554,7 @@ namespace Cosmetology.Web.Models
             {
                 OnDeletedOyChanging(value);
                 ReportPropertyChanging("DeletedOy");
-                _DeletedOy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DeletedOy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DeletedOy");
                 OnDeletedOyChanged();
             }
@@ -566,7 +566,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ServiceType
         {
@@ -580,7 +580,7 @@ namespace Cosmetology.Web.Models
             {
                 OnServiceTypeChanging(value);
                 ReportPropertyChanging("ServiceType");
-                _ServiceType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ServiceType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ServiceType");
                 OnServiceTypeChanged();
             }
@@ -592,7 +592,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Url
         {
@@ -605,7 +605,7 @@ namespace Cosmetology.Web.Models
             {
                 OnUrlChanging(value);
                 ReportPropertyChanging("Url");
-                _Url = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Url = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Url");
                 OnUrlChanged();
             }
@@ -617,7 +617,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> County
         {
@@ -631,7 +631,7 @@ namespace Cosmetology.Web.Models
             {
                 OnCountyChanging(value);
                 ReportPropertyChanging("County");
-                _County = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _County = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("County");
                 OnCountyChanged();
             }
@@ -643,7 +643,7 @@ namespace Cosmetology.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PostalCode
         {
@@ -656,7 +656,7 @@ namespace Cosmetology.Web.Models
             {
                 OnPostalCodeChanging(value);
                 ReportPropertyChanging("PostalCode");
-                _PostalCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PostalCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PostalCode");
                 OnPostalCodeChanged();
             }

@@ -1,8 +1,8 @@
 namespace Cosmetology.Web.Models
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// Object context for the model container named "Default". Each entity-set name string below
