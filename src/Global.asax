@@ -1,0 +1,1 @@
+<%@ Application Inherits="Cosmetology.Web.MvcApplication" Language="C#" %>
