@@ -19,8 +19,7 @@ namespace Cosmetology.Web.Tests
     /// </summary>
     public static class Site
     {
-        static readonly Host host = (Host)ApplicationHost.CreateApplicationHost(typeof(Host), "/",
-            Path.GetDirectoryName(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/')));
+        static Host host;
 
         public class Host : MarshalByRefObject
         {
@@ -61,6 +60,8 @@ namespace Cosmetology.Web.Tests
         /// </summary>
         public static void Run(Action test)
         {
+            if (host == null)
+                host = (Host)ApplicationHost.CreateApplicationHost(typeof(Host), "/", Path.GetDirectoryName(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/')));
             host.Execute(test);
         }
 
@@ -79,7 +80,9 @@ namespace Cosmetology.Web.Tests
 
         public static T Join<T>(T controller, HttpContext context) where T : Controller
         {
-            controller.ControllerContext = new ControllerContext(new HttpContextWrapper(context), new RouteData(), controller);
+            var request = new RequestContext(new HttpContextWrapper(context), new RouteData());
+            controller.ControllerContext = new ControllerContext(request, controller);
+            controller.Url = new UrlHelper(request);
             return controller;
         }
     }
