@@ -97,7 +97,7 @@ namespace Cosmetology.Web.Controllers
 
                 Context.SaveChanges();
 
-                return PartialView("View-UserProfile", UserProfile);
+                return PartialView("View-UserProfile", Context.ViewUserProfile.Where(o => o.Id == UserProfile.Id).FirstOrDefault());
             }
             record.Address = UserProfile.Address;
             record.Fax = UserProfile.Fax;
@@ -127,11 +127,13 @@ namespace Cosmetology.Web.Controllers
 
         private string GetUrl(int id, string name)
         {
+            var url = UrlSanitize(name).ToLower();
+
             if (String.IsNullOrEmpty(name.Trim()))
                 return id.ToString();
 
             else
-                if (Context.UserProfile.Any(o => o.Url.ToLower() == name.Trim().ToLower() && o.Id != id))
+                if (Context.UserProfile.Any(o => o.Url.ToLower() == url && o.Id != id))
                     return UrlSanitize(String.Format("{0} {1}", id.ToString(), name));
                 else
                     return UrlSanitize(String.Format("{0}", name));
