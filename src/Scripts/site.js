@@ -1,11 +1,11 @@
 // Inline editing of the lists: a button names its action in data-url, sends its form, and the
-// answer replaces its row (.row), or is added to the list that data-append names. DELETE removes
-// the row.
+// answer replaces its row (.row, or the element that data-replace names), or is added to the list
+// that data-append names. DELETE removes the row.
 document.addEventListener('click', function (e) {
     var button = e.target.closest('button[data-url]');
     if (!button) return;
     e.preventDefault();
-    var row = button.closest('.row');
+    var row = button.hasAttribute('data-replace') ? document.querySelector(button.getAttribute('data-replace')) : button.closest('.row');
     var form = button.closest('form');
     var method = button.getAttribute('data-method') || 'POST';
     fetch(button.getAttribute('data-url'), { method: method, body: form && method === 'POST' ? new FormData(form) : null })
