@@ -6,6 +6,7 @@ web="$(cd "$(dirname "$0")/src" && pwd)"
 dotnet build "$web/Cosmetology.Web.csproj" -nologo -v quiet
 [ -f "$web/App_Data/Cosmetology.db" ] || sqlite3 "$web/App_Data/Cosmetology.db" < "$web/App_Data/Cosmetology.sql"
 run="$(mktemp -d)"
+chmod 755 "$run"
 cat > "$run/nginx.conf" <<EOF
 daemon off;
 pid $run/nginx.pid;
