@@ -10,19 +10,13 @@ namespace Cosmetology.Web.Tests
 {
     public class AccountTests
     {
-        static void Register(string name, string password)
-        {
-            var context = Site.Request();
-            var result = Site.Join(new AccountController(), context).Register(new RegisterModel { UserName = name, Email = name + "@example.com", Password = password, ConfirmPassword = password });
-            Assert.IsType<RedirectToRouteResult>(result);
-        }
-
         [Fact]
         public void A_registered_member_has_a_User_row_and_logs_on()
         {
             Site.Run(() =>
             {
-                Register("ana", "abcd");
+                var registered = Site.Join(new AccountController(), Site.Request()).Register(new RegisterModel { UserName = "ana", Email = "ana@example.com", Password = "abcd", ConfirmPassword = "abcd" });
+                Assert.IsType<RedirectToRouteResult>(registered);
                 var key = new Guid(Membership.GetUser("ana").ProviderUserKey.ToString());
                 Assert.True(new Default().User.Any(o => o.UserId == key));
 
@@ -39,7 +33,7 @@ namespace Cosmetology.Web.Tests
         {
             Site.Run(() =>
             {
-                Register("bruno", "abcd");
+                Site.Member("bruno");
                 var controller = Site.Join(new AccountController(), Site.Request());
 
                 Assert.IsType<ViewResult>(controller.LogOn(new LogOnModel { UserName = "bruno", Password = "wrong" }, null));
@@ -52,7 +46,7 @@ namespace Cosmetology.Web.Tests
         {
             Site.Run(() =>
             {
-                Register("carla", "abcd");
+                Site.Member("carla");
                 var controller = Site.Join(new AccountController(), Site.Request("carla"));
 
                 Assert.IsType<ViewResult>(controller.ChangePassword(new ChangePasswordModel { OldPassword = "wrong", NewPassword = "newpass", ConfirmPassword = "newpass" }));
@@ -69,7 +63,7 @@ namespace Cosmetology.Web.Tests
         {
             Site.Run(() =>
             {
-                Register("dora", "abcd");
+                Site.Member("dora");
                 var context = new Default();
                 context.ExecuteStoreCommand("INSERT INTO Roles (Rolename, ApplicationName) VALUES (@p0, @p1)", "Admin", "/");
                 Assert.Equal(0, context.aspnet_UsersInRoles_IsUserInRole("/", "dora", "Admin").Single());

@@ -50,9 +50,7 @@ namespace Cosmetology.Web.Tests
 
         static PhotoController Member(string name, HttpPostedFileBase file)
         {
-            if (!new Default().aspnet_Users.Any(o => o.UserName == name))
-                Site.Join(new AccountController(), Site.Request()).Register(new RegisterModel { UserName = name, Email = name + "@example.com", Password = "abcd", ConfirmPassword = "abcd" });
-            var context = Site.Request(name);
+            var context = Site.Member(name);
             var controller = new PhotoController();
             controller.ControllerContext = new ControllerContext(new Upload(context, file), new RouteData(), controller);
             return controller;

@@ -9,15 +9,9 @@ namespace Cosmetology.Web.Tests
 {
     public class ProfileTests
     {
-        /// <summary>
-        /// Registers a member through AccountController and returns a ProfileController for the
-        /// request that member makes.
-        /// </summary>
         static ProfileController Member(string name)
         {
-            if (!new Default().aspnet_Users.Any(o => o.UserName == name))
-                Site.Join(new AccountController(), Site.Request()).Register(new RegisterModel { UserName = name, Email = name + "@example.com", Password = "abcd", ConfirmPassword = "abcd" });
-            var context = Site.Request(name);
+            var context = Site.Member(name);
             return Site.Join(new ProfileController(), context);
         }
 

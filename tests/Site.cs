@@ -6,6 +6,9 @@ using System.Web;
 using System.Web.Hosting;
 using System.Web.Mvc;
 using System.Web.Routing;
+using System.Web.Security;
+using Cosmetology.Web.Controllers;
+using Cosmetology.Web.Models;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -76,6 +79,16 @@ namespace Cosmetology.Web.Tests
                 context.Request.Cookies.Add(cookie);
             HttpContext.Current = context;
             return context;
+        }
+
+        /// <summary>
+        /// Registers the member through AccountController, once, and makes that member's request.
+        /// </summary>
+        public static HttpContext Member(string name)
+        {
+            if (Membership.GetUser(name) == null)
+                Join(new AccountController(), Request()).Register(new RegisterModel { UserName = name, Email = name + "@example.com", Password = "abcd", ConfirmPassword = "abcd" });
+            return Request(name);
         }
 
         public static T Join<T>(T controller, HttpContext context) where T : Controller
