@@ -65,13 +65,14 @@ namespace Cosmetology.Web.Tests
             {
                 Site.Member("dora");
                 var context = new Default();
-                context.ExecuteStoreCommand("INSERT INTO Roles (Rolename, ApplicationName) VALUES (@p0, @p1)", "Admin", "/");
+                Roles.CreateRole("Admin");
                 Assert.Equal(0, context.aspnet_UsersInRoles_IsUserInRole("/", "dora", "Admin").Single());
 
                 context.aspnet_UsersInRoles_AddUsersToRoles("/", "dora", "Admin", DateTime.UtcNow);
 
                 Assert.Equal(1, context.aspnet_UsersInRoles_IsUserInRole("/", "dora", "Admin").Single());
                 Assert.Contains(context.aspnet_Users.Single(o => o.UserName == "dora").aspnet_Roles, o => o.RoleName == "Admin");
+                Assert.True(Roles.IsUserInRole("dora", "Admin"));
             });
         }
     }
