@@ -58,7 +58,7 @@ namespace Cosmetology.Web.Tests
                 data.AddToService(new Service { Name = "Depilacao", ServiceType = type.Id });
                 data.SaveChanges();
 
-                var result = (JsonResult)Site.Join(new HomeController(), Site.Request()).AutoComplete("dratac");
+                var result = (JsonResult)Site.Join(new HomeController(), Site.Request()).AutoComplete("DRATAC");
 
                 Assert.Equal(new[] { "Hidratacao" }, ((IEnumerable<ViewAutoComplete>)result.Data).Select(o => o.Name));
             });
