@@ -33,6 +33,8 @@ namespace Cosmetology.Web.Models
 
             // Save jpeg
             bigSizeImage0.Save(msBigSize, System.Drawing.Imaging.ImageFormat.Jpeg);
+            bigSizeImage0.Dispose();
+            bigSizeImage.Dispose();
 
             // Convert Image to byte []
             byte[] bigSizeImage00 = msBigSize.ToArray();
