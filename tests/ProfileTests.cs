@@ -40,6 +40,8 @@ namespace Cosmetology.Web.Tests
                 var index = (ViewResult)Member("helena").Index();
                 Assert.Empty(((Profile)index.Model).UserProfile);
                 Assert.NotNull(index.ViewData["DistrictList"]);
+                Assert.Equal(0, ((ViewUserProfile)((PartialViewResult)Member("helena").EditProfile()).Model).Id);
+                Assert.NotNull(((PartialViewResult)Member("helena").CancelProfile()).Model);
 
                 var data = new Default();
                 var district = new District { Name = "Aveiro" };
@@ -101,7 +103,7 @@ namespace Cosmetology.Web.Tests
         }
 
         [Fact]
-        public void SaveService_twice_with_overlapping_sets_leaves_exactly_the_second_set()
+        public void SaveService_leaves_exactly_the_last_set_it_is_given_an_empty_one_too()
         {
             Site.Run(() =>
             {
@@ -110,6 +112,9 @@ namespace Cosmetology.Web.Tests
                 Member("lara").SaveService(new[] { ids[1], ids[2] });
 
                 Assert.Equal(new[] { ids[1], ids[2] }, new Default().UserService.Where(o => ids.Contains(o.Service)).Select(o => o.Service).OrderBy(o => o).ToArray());
+
+                Member("lara").SaveService(null);
+                Assert.Empty(new Default().UserService.Where(o => ids.Contains(o.Service)));
             });
         }
 

@@ -36,7 +36,7 @@ namespace Cosmetology.Web.Controllers
 
         public ActionResult EditProfile()
         {
-            var up = Context.ViewUserProfile.Where(o => o.User == userId).FirstOrDefault();
+            var up = Context.ViewUserProfile.Where(o => o.User == userId).FirstOrDefault() ?? new ViewUserProfile();
 
             DistrictListItem();
             CountyListItem(up.District);
@@ -46,7 +46,7 @@ namespace Cosmetology.Web.Controllers
 
         public ActionResult CancelProfile()
         {
-            var up = Context.ViewUserProfile.Where(o => o.User == userId).FirstOrDefault();
+            var up = Context.ViewUserProfile.Where(o => o.User == userId).FirstOrDefault() ?? new ViewUserProfile();
 
             return PartialView("View-UserProfile", up);
         }
@@ -187,6 +187,7 @@ namespace Cosmetology.Web.Controllers
 
         public ActionResult SaveService(int[] Services)
         {
+            Services = Services ?? new int[0];
             var deletedUserServices = Context.UserService.Where(us => us.User == userId && !Services.Contains(us.Service));
             foreach (var Service in Services)
             {
