@@ -37,7 +37,7 @@ namespace Cosmetology.Web.Controllers
             var file = ContextDocs.File.Where(o => o.Id == Id).FirstOrDefault();
             if (file == null)
                 return null;
-            return File(file.FileContent, file.FileExtension);
+            return File(file.FileContent, file.FileContentType);
         }
 
         #region Actions
