@@ -21,7 +21,7 @@ namespace Cosmetology.Web.Controllers
         }
         private void ServiceTypeListItem(int selectedItem = 0)
         {
-            var list = Context.ServiceType.ToList();
+            var list = Context.ServiceType.Where(st => !st.IsDeleted || st.Id == selectedItem).ToList();
             var newList = list.Select(st => new SelectListItem()
                                                 {
                                                     Selected = (selectedItem == st.Id),

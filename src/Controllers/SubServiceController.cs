@@ -18,7 +18,7 @@ namespace Cosmetology.Web.Controllers {
         }
 
         private void ServiceListItem(int selectedItem) {
-            var serviceList = Context.Service.Where(o => !o.Service1.HasValue).ToList();
+            var serviceList = Context.Service.Where(o => !o.Service1.HasValue && (!o.IsDeleted || o.Id == selectedItem)).ToList();
 
             var models = (from st in serviceList
                           select new SelectListItem {
