@@ -29,21 +29,21 @@ namespace Cosmetology.Web.Models
             System.Drawing.Image bigSizeImage = imgcon.ConvertFrom(ImageBytes) as System.Drawing.Image;
 
             // Create thumbnail
-            System.Drawing.Image bigSizeImage0 = FixedSize(bigSizeImage, pixSize);
+            System.Drawing.Image resizedImage = FixedSize(bigSizeImage, pixSize);
 
             // Save jpeg
-            bigSizeImage0.Save(msBigSize, System.Drawing.Imaging.ImageFormat.Jpeg);
-            bigSizeImage0.Dispose();
+            resizedImage.Save(msBigSize, System.Drawing.Imaging.ImageFormat.Jpeg);
+            resizedImage.Dispose();
             bigSizeImage.Dispose();
 
             // Convert Image to byte []
-            byte[] bigSizeImage00 = msBigSize.ToArray();
+            byte[] resizedBytes = msBigSize.ToArray();
 
             // Close the stream.
             msBigSize.Close();
 
             // Return
-            return bigSizeImage00;
+            return resizedBytes;
         }
 
         #region Generate Thumbnail
@@ -114,8 +114,8 @@ namespace Cosmetology.Web.Models
 
             // The drawn size can be a pixel or two smaller than the bitmap because of float
             // truncation. Example: 900*0.22 = 198 against a bitmap height of 200.
-            int destWidth1 = (int)(sourceWidth * nPercent);
-            int destHeight1 = (int)(sourceHeight * nPercent);
+            int drawWidth = (int)(sourceWidth * nPercent);
+            int drawHeight = (int)(sourceHeight * nPercent);
 
             // 24bpp RGB has no alpha channel, so any transparency in the source is flattened onto
             // the black fill.
@@ -137,7 +137,7 @@ namespace Cosmetology.Web.Models
               System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
 
             grPhoto.DrawImage(imgPhoto,
-                new Rectangle(destX, destY, destWidth1, destHeight1),
+                new Rectangle(destX, destY, drawWidth, drawHeight),
                 new Rectangle(sourceX, sourceY, sourceWidth, sourceHeight),
                 System.Drawing.GraphicsUnit.Pixel);
 
