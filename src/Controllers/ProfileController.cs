@@ -82,8 +82,6 @@ namespace Cosmetology.Web.Controllers
 
         public ActionResult UpdateProfile([Bind(Include = "Address,Fax,Lat,Lng,Mail,Mobile,Name,Phone,Presentation,ServiceType,District,County")] UserProfile UserProfile)
         {
-            var isValid = ModelState.IsValid;
-
             var record = Context.UserProfile.Where(us => us.User == userId).FirstOrDefault();
             if (record == null)
             {
@@ -176,13 +174,11 @@ namespace Cosmetology.Web.Controllers
                                    where u.UserId == UserId
                                    select us).ToList();
 
-            var view = profile;
-
             ViewData.Add("Editable", true);
 
             DistrictListItem();
 
-            return View(view);
+            return View(profile);
         }
 
         public ActionResult SaveService(int[] Services)
@@ -234,7 +230,7 @@ namespace Cosmetology.Web.Controllers
 
                 s.Insert(0, new SelectListItem { Text = "", Value = "" });
 
-                ViewData.Add("CountyList", s.ToList());
+                ViewData.Add("CountyList", s);
             }
             else
             {
