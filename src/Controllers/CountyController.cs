@@ -41,9 +41,9 @@ namespace Cosmetology.Web.Controllers
                 Context.AddToCounty(record);
                 Context.SaveChanges();
 
-                var a = Context.ViewCounty.Where(o => o.Id == record.Id).FirstOrDefault();
+                var view = Context.ViewCounty.Where(o => o.Id == record.Id).FirstOrDefault();
 
-                return PartialView("View", a);
+                return PartialView("View", view);
             }
             catch
             {
@@ -72,15 +72,15 @@ namespace Cosmetology.Web.Controllers
         {
             try
             {
-                var service = Context.County.Where(o => o.Id == r.Id).FirstOrDefault();
-                service.Name = r.Name;
-                service.District = r.District;
+                var record = Context.County.Where(o => o.Id == r.Id).FirstOrDefault();
+                record.Name = r.Name;
+                record.District = r.District;
 
                 Context.SaveChanges();
 
-                var a = Context.ViewCounty.Where(o => o.Id == r.Id).FirstOrDefault();
+                var view = Context.ViewCounty.Where(o => o.Id == r.Id).FirstOrDefault();
 
-                return PartialView("View", a);
+                return PartialView("View", view);
             }
             catch
             {
@@ -118,14 +118,14 @@ namespace Cosmetology.Web.Controllers
 
         private void DistrictListItem(int selectedItem)
         {
-            var states = Context.District.ToList();
-            var mix = states.Select(st => new SelectListItem
+            var districts = Context.District.ToList();
+            var items = districts.Select(district => new SelectListItem
             {
-                Selected = (selectedItem == st.Id),
-                Text = st.Name,
-                Value = st.Id.ToString()
+                Selected = (selectedItem == district.Id),
+                Text = district.Name,
+                Value = district.Id.ToString()
             });
-            ViewData.Add("DistrictList", mix.ToList());
+            ViewData.Add("DistrictList", items.ToList());
         }
     }
 }
